@@ -9,15 +9,15 @@ namespace MI1Vjezba
             Regular = 0,
             PartTime
         }
-        static int setId = 100;
+        static int nextId = 100;
         readonly int id;
 
         public Student(string firstName, string lastName, StudentType type) : base(firstName,lastName)
         {
             // Ids come from a shared counter that starts at 100 and steps by 10, so the first
             // three students get 100, 110 and 120.
-            id = setId;
-            setId += 10;
+            id = nextId;
+            nextId += 10;
             Type = type;
         }
         public StudentType Type { get; set; }
