@@ -48,9 +48,9 @@ namespace MI1Vjezba
         /// <summary>
         /// With 23 and "ects" this gives "23ects", with no space.
         /// </summary>
-        public static string Format(this int v, string f)
+        public static string Format(this int value, string suffix)
         {
-            return string.Format("{0}{1}", v, f);
+            return string.Format("{0}{1}", value, suffix);
         }
     }
 }
